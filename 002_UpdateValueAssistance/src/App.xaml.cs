@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace UpdateValueAssistance
+{
+    public partial class App : Application
+    {
+    }
+}
