@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.ServiceModel;
 using System.Xml.Serialization;
+using D6.DFS.DevUtility.D6SearchService;
 
 namespace D6.DFS.DevUtility.D6ContextRegistry
 {

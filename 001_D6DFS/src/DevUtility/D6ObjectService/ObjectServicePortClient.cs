@@ -1,5 +1,6 @@
 namespace D6.DFS.DevUtility.D6ObjectService {
     using System;
+    using D6.DFS.DevUtility.D6SearchService;
     
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,3 +1,5 @@
+using D6.DFS.DevUtility.D6SearchService;
+
 namespace D6.DFS.DevUtility.D6SchemaService {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,5 +1,7 @@
 namespace D6.DFS.DevUtility.D6SchemaService {
     using System;
+    using D6.DFS.DevUtility.D6ContextRegistry;
+    using D6.DFS.DevUtility.D6SearchService;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

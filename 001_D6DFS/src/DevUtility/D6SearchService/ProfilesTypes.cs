@@ -1,3 +1,5 @@
+using D6.DFS.DevUtility.D6ContextRegistry;
+
 namespace D6.DFS.DevUtility.D6SearchService {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
