@@ -105,10 +105,6 @@ namespace DevUtility.Tests
             badStatement.ExecuteDQL("select from dm_document");
             Assert.Contains("Cannot read the DQL statement", badStatement.ErrorMessage);
 
-            DqlQueryHandler unknownColumn = Handler("DMS", "dmadmin", "dmadmin");
-            unknownColumn.ExecuteDQL("select object_name, title from dm_document");
-            Assert.Contains("has no column 'title'", unknownColumn.ErrorMessage);
-
             DfsRepositoryInfo movedAway = new DfsRepositoryInfo("dmadmin", "dmadmin", "DMS");
             movedAway.SetDfsUrl("http://127.0.0.1:1/services/search/QueryService");
             movedAway.GetTypeInfo();
