@@ -1,51 +1,19 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using StandIn;
+using Tests;
 using UpdateValueAssistance.DctmServices;
 using Xunit;
 
 namespace UpdateValueAssistance.Tests
 {
-    /// <summary>
-    /// Starts the middle-service stand-in where the program's App.config points its endpoint.
-    /// </summary>
-    public class MiddleServiceStandInFixture : IDisposable
+    public class MiddleServiceStandInFixture : StandInFixture
     {
-        readonly SoapServer m_server;
-
-        public MiddleServiceStandInFixture()
+        public MiddleServiceStandInFixture() : base("value-assistance.xml", data => new MiddleServiceStandIn(data).Answer)
         {
-            string prefix = Endpoint.Address.GetLeftPart(UriPartial.Authority) + "/";
-            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "value-assistance.xml");
-            m_server = new SoapServer(prefix, new MiddleServiceStandIn(data).Answer);
-            try
-            {
-                m_server.Start();
-            }
-            catch (Exception ex) when (ex is SocketException || ex is HttpListenerException)
-            {
-                // The stand-in started the README's way already serves there.
-            }
-        }
-
-        /// <summary>
-        /// The middle service's endpoint in the program's App.config.
-        /// </summary>
-        public static ChannelEndpointElement Endpoint
-        {
-            get { return ((ClientSection)ConfigurationManager.GetSection("system.serviceModel/client")).Endpoints[0]; }
-        }
-
-        public void Dispose()
-        {
-            m_server.Stop();
         }
     }
 
@@ -61,7 +29,7 @@ namespace UpdateValueAssistance.Tests
         /// </summary>
         static DctmMiddleServiceClient Client()
         {
-            ChannelEndpointElement endpoint = MiddleServiceStandInFixture.Endpoint;
+            ChannelEndpointElement endpoint = StandInFixture.Endpoint;
             Assert.Equal("DctmServices.IDctmMiddleService", endpoint.Contract);
             Assert.Equal("basicHttpBinding", endpoint.Binding);
             return new DctmMiddleServiceClient(new BasicHttpBinding(), new EndpointAddress(endpoint.Address));
