@@ -121,6 +121,7 @@ namespace DevUtility.Tests
             Assert.Null(handler.ErrorMessage);
 
             handler.ExecuteDQL("select object_name, owner_name from dm_document where owner_name = 'nobody'");
+            Assert.Null(handler.ErrorMessage);
             AssertNothingWritten();
         }
 

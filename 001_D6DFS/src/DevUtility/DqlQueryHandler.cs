@@ -46,7 +46,7 @@ namespace D6.DFS.DevUtility
         protected override void processQueryResults(QueryResult repositoryItems)
         {
             // With zero objects, nothing is added to any of the three outputs.
-            int recordCount = repositoryItems.dataPackage.DataObjects.Count<DataObject>();
+            int recordCount = repositoryItems.dataPackage.DataObjects?.Count<DataObject>() ?? 0;
 
             /*
              *      RESULTANT DATA STRUCTURE

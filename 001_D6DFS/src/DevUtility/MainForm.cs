@@ -108,6 +108,8 @@ namespace D6.DFS.DevUtility
             if (m_repositoryInfo == null)
                 m_repositoryInfo = new DfsRepositoryInfo(m_userName.Text, m_password.Text, m_repository.Text);
 
+            AppWideData.Instance.DocumentumTypes.Clear();
+            AppWideData.Instance.CurrentKeyList.Clear();
             TreeNode root = m_types.Nodes[0];
             m_repositoryInfo.SetDfsUrl(m_dfsUrl.Text);
             m_repositoryInfo.GetDocumentumRepositoryInfo(root);
