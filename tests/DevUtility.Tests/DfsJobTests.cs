@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.ServiceModel;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -39,6 +40,18 @@ namespace DevUtility.Tests
         public void ListsTheRepositories()
         {
             Assert.Equal(new[] { "DMS", "ARCHIVE" }, new DfsRepositoryInfo("", "", "").Repositories);
+
+            SearchServiceMovedAway movedAway = new SearchServiceMovedAway();
+            Assert.Empty(movedAway.Repositories);
+            Assert.NotNull(movedAway.ErrorMessage);
+        }
+
+        class SearchServiceMovedAway : DfsRepositoryInfo
+        {
+            public SearchServiceMovedAway() : base("", "", "")
+            {
+                m_searchService.Endpoint.Address = new EndpointAddress("http://127.0.0.1:1/services/search/SearchService");
+            }
         }
 
         [Fact]

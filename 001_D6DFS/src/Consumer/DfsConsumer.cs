@@ -155,7 +155,8 @@ namespace D6.DFS.Consumer
                 }
 
             }
-            return m_repositoryList;
+            // A failed call gives an empty list, and ErrorMessage says why.
+            return m_repositoryList ?? new Repository[0];
         }
 
 
@@ -235,13 +236,6 @@ namespace D6.DFS.Consumer
             if (string.IsNullOrEmpty(password))
                 return;
 
-            // These fields are set before the name is matched. An unknown name still changes the
-            // repository that later queries target, while the header keeps the old identity.
-            m_currRepositoryName = currRepositoryName;
-            m_currRepositoryUserLogin = username;
-            m_currRepositoryUserPassword = password;
-
-
             // Retrieve the current Repository from the collection
             IEnumerable<Repository> reps = null;
             try
@@ -268,6 +262,12 @@ namespace D6.DFS.Consumer
             {
                 m_exceptionInfo = ex.ToString();
             }
+
+            // These fields are set once the name has matched, so an unknown name leaves the
+            // repository that later queries target and the header as they were.
+            m_currRepositoryName = currRepositoryName;
+            m_currRepositoryUserLogin = username;
+            m_currRepositoryUserPassword = password;
 
             // The default username/password will be used for the current repository
             //  Register the Repository User

@@ -255,7 +255,7 @@ namespace D6.DFS.DevUtility
             txtLine = null;
 
             // If the string is longer than the fieldSize, this changes the entire 'data grid' so the column headings must be larger than the field.
-            if (txtLength > _fieldSize)
+            if (txtLength > fieldSize)
                 txtLine = txt.Substring(0, fieldSize);
             else
                 txtLine = txt;
