@@ -141,7 +141,7 @@ namespace D6.DFS.Consumer
                     // The scope makes OperationContext.Current refer to this channel, so the
                     // header added below goes out with this call only. Leaving the using block
                     // restores the previous context.
-                    using (OperationContextScope opcxScope = new OperationContextScope(new OperationContext((IContextChannel)m_searchService.InnerChannel)))
+                    using (OperationContextScope opcxScope = new OperationContextScope(new OperationContext(m_searchService.InnerChannel)))
                     {
                         OperationContext.Current.OutgoingMessageHeaders.Add(m_scx);
                         // If the call throws, the cache keeps its previous value, which can be
@@ -149,9 +149,9 @@ namespace D6.DFS.Consumer
                         m_repositoryList = m_searchService.getRepositoryList(null);
                     }
                 }
-                catch (Exception exx)
+                catch (Exception ex)
                 {
-                    m_exceptionInfo = exx.ToString();
+                    m_exceptionInfo = ex.ToString();
                 }
 
             }
@@ -200,16 +200,16 @@ namespace D6.DFS.Consumer
 
 
                 // Call the DFS ObjectService get service. 
-                using (OperationContextScope opcxScope = new OperationContextScope((IContextChannel)m_objectService.InnerChannel))
+                using (OperationContextScope opcxScope = new OperationContextScope(m_objectService.InnerChannel))
                 {
 
                     OperationContext.Current.OutgoingMessageHeaders.Add(m_scx);
                     data = m_objectService.get(idSet, op);
                 }
             }
-            catch (Exception exxx)
+            catch (Exception ex)
             {
-                m_exceptionInfo = exxx.ToString();
+                m_exceptionInfo = ex.ToString();
             }
         }
 
@@ -295,7 +295,7 @@ namespace D6.DFS.Consumer
 
             try
             {
-                using (OperationContextScope opcxScope = new OperationContextScope((IContextChannel)m_queryService.InnerChannel))
+                using (OperationContextScope opcxScope = new OperationContextScope(m_queryService.InnerChannel))
                 {
                     OperationContext.Current.OutgoingMessageHeaders.Add(m_scx);
                     PassthroughQuery dql = new PassthroughQuery(); 
