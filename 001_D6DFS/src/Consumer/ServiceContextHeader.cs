@@ -68,9 +68,7 @@ namespace D6.DFS.Consumer
             }
             foreach (var node in xmlDoc.Descendants(XName.Get("Identities", "http://context.core.datamodel.fs.documentum.emc.com/")))
             {
-                XElement element = node;
-
-                XmlReader reader = XmlReader.Create(new StringReader(element.ToString()));
+                XmlReader reader = XmlReader.Create(new StringReader(node.ToString()));
                 writer.WriteNode(reader, true);
             }
             
@@ -78,9 +76,7 @@ namespace D6.DFS.Consumer
             {
                 foreach (var node in xmlDoc.Descendants(XName.Get("Profiles", "http://context.core.datamodel.fs.documentum.emc.com/")))
                 {
-                    XElement element = node;
-
-                    XmlReader reader = XmlReader.Create(new StringReader(element.ToString()));
+                    XmlReader reader = XmlReader.Create(new StringReader(node.ToString()));
                     writer.WriteNode(reader, false);
                 }
             }
