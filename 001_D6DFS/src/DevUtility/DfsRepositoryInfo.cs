@@ -69,22 +69,20 @@ namespace D6.DFS.DevUtility
                 PropertySet set = d.Properties;
                 // Properties are read by index and cast to StringProperty, so the first two
                 // columns must be string-valued for the cast to succeed.
-                Property prop1 = set.Properties[0];
-                StringProperty typeOrName = (StringProperty)prop1;
-                Property prop2 = set.Properties[1];
-                StringProperty typeName = (StringProperty)prop2;
+                StringProperty objectId = (StringProperty)set.Properties[0];
+                StringProperty typeName = (StringProperty)set.Properties[1];
 
 
                 // Store it in the application
                 schemaRepositories.DocumentumTypeInfoRow r = AppWideData.Instance.DocumentumTypes.NewDocumentumTypeInfoRow();
 
-                r.ObjectID = typeOrName.Value;
+                r.ObjectID = objectId.Value;
                 r.Name = typeName.Value;
 
                 AppWideData.Instance.DocumentumTypes.AddDocumentumTypeInfoRow(r);
                 // Each added row's key is also appended to CurrentKeyList, so the list follows the
                 // rows added by this query.
-                AppWideData.Instance.CurrentKeyList.Add((int)r.TypeKey);
+                AppWideData.Instance.CurrentKeyList.Add(r.TypeKey);
 
 
             }
