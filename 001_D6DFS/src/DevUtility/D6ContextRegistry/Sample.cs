@@ -12,17 +12,17 @@ namespace D6.DFS.DevUtility.D6ContextRegistry
     [GeneratedCode("System.Xml", "4.0.30319.1")]
     public class RichTextProperty : Property
     {
-        private RichText _valueField;
+        private RichText valueField;
         [XmlElement(Order = 0)]
         public RichText Value
         {
             get
             {
-                return this._valueField;
+                return this.valueField;
             }
             set
             {
-                this._valueField = value;
+                this.valueField = value;
                 this.RaisePropertyChanged("Value");
             }
         }
